@@ -62,7 +62,7 @@ public class admobdemo : MonoBehaviour {
 		ad.interstitialEventHandler += onInterstitialEvent;
 		if(showAds)
 		{
-			admob.Admob.Instance().showBannerAbsolute (AdSize.MediumRectangle, 10*Screen.width/320, Screen.height/2+y*Screen.height/800, "defaultBanner");
+			Admob.Instance().showBannerAbsolute (AdSize.MediumRectangle, 10*Screen.width/320, Screen.height/2+y*Screen.height/800, "defaultBanner");
 		}
 		ad.loadInterstitial();
 	}
